@@ -1874,5 +1874,62 @@ namespace ChartfxLib
 			// object is collected.
 			GC.SuppressFinalize( this );
 		}
+
+		/// <summary>
+		/// Run by Dispose, or by the collector: under the lock, Unadvises every helper still in the
+		/// list, then drops the connection point and the list, so no connection outlives the provider.
+		/// </summary>
+		~_ChartFXEvents_EventProvider()
+		{
+		Monitor.Enter(this);
+		try
+		{
+			if (m_ConnectionPoint != null)
+			{
+				foreach (_ChartFXEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+		finally
+		{
+			System.Threading.Monitor.Exit(this);
+		}
+		}
+
+		// C# lets the add_X/remove_X methods above implement the interface's events only through
+		// these explicit implementations; the runtime still finds the methods by name.
+		event _ChartFXEvents_LButtonDblClkEventHandler _ChartFXEvents_Event.LButtonDblClk { add { add_LButtonDblClk(value); } remove { remove_LButtonDblClk(value); } }
+		event _ChartFXEvents_RButtonDownEventHandler _ChartFXEvents_Event.RButtonDown { add { add_RButtonDown(value); } remove { remove_RButtonDown(value); } }
+		event _ChartFXEvents_ChangeValueEventHandler _ChartFXEvents_Event.ChangeValue { add { add_ChangeValue(value); } remove { remove_ChangeValue(value); } }
+		event _ChartFXEvents_ChangeStringEventHandler _ChartFXEvents_Event.ChangeString { add { add_ChangeString(value); } remove { remove_ChangeString(value); } }
+		event _ChartFXEvents_ChangeColorEventHandler _ChartFXEvents_Event.ChangeColor { add { add_ChangeColor(value); } remove { remove_ChangeColor(value); } }
+		event _ChartFXEvents_DestroyEventHandler _ChartFXEvents_Event.Destroy { add { add_Destroy(value); } remove { remove_Destroy(value); } }
+		event _ChartFXEvents_ReadFileEventHandler _ChartFXEvents_Event.ReadFile { add { add_ReadFile(value); } remove { remove_ReadFile(value); } }
+		event _ChartFXEvents_ChangePaletteEventHandler _ChartFXEvents_Event.ChangePalette { add { add_ChangePalette(value); } remove { remove_ChangePalette(value); } }
+		event _ChartFXEvents_ChangeFontEventHandler _ChartFXEvents_Event.ChangeFont { add { add_ChangeFont(value); } remove { remove_ChangeFont(value); } }
+		event _ChartFXEvents_ReadTemplateEventHandler _ChartFXEvents_Event.ReadTemplate { add { add_ReadTemplate(value); } remove { remove_ReadTemplate(value); } }
+		event _ChartFXEvents_ChangePattPalEventHandler _ChartFXEvents_Event.ChangePattPal { add { add_ChangePattPal(value); } remove { remove_ChangePattPal(value); } }
+		event _ChartFXEvents_ChangePatternEventHandler _ChartFXEvents_Event.ChangePattern { add { add_ChangePattern(value); } remove { remove_ChangePattern(value); } }
+		event _ChartFXEvents_MenuEventHandler _ChartFXEvents_Event.Menu { add { add_Menu(value); } remove { remove_Menu(value); } }
+		event _ChartFXEvents_ChangeTypeEventHandler _ChartFXEvents_Event.ChangeType { add { add_ChangeType(value); } remove { remove_ChangeType(value); } }
+		event _ChartFXEvents_UserScrollEventHandler _ChartFXEvents_Event.UserScroll { add { add_UserScroll(value); } remove { remove_UserScroll(value); } }
+		event _ChartFXEvents_GetLegendEventHandler _ChartFXEvents_Event.GetLegend { add { add_GetLegend(value); } remove { remove_GetLegend(value); } }
+		event _ChartFXEvents_InternalCommandEventHandler _ChartFXEvents_Event.InternalCommand { add { add_InternalCommand(value); } remove { remove_InternalCommand(value); } }
+		event _ChartFXEvents_ShowToolBarEventHandler _ChartFXEvents_Event.ShowToolBar { add { add_ShowToolBar(value); } remove { remove_ShowToolBar(value); } }
+		event _ChartFXEvents_PrePaintEventHandler _ChartFXEvents_Event.PrePaint { add { add_PrePaint(value); } remove { remove_PrePaint(value); } }
+		event _ChartFXEvents_PostPaintEventHandler _ChartFXEvents_Event.PostPaint { add { add_PostPaint(value); } remove { remove_PostPaint(value); } }
+		event _ChartFXEvents_PaintMarkerEventHandler _ChartFXEvents_Event.PaintMarker { add { add_PaintMarker(value); } remove { remove_PaintMarker(value); } }
+		event _ChartFXEvents_LButtonDownEventHandler _ChartFXEvents_Event.LButtonDown { add { add_LButtonDown(value); } remove { remove_LButtonDown(value); } }
+		event _ChartFXEvents_LButtonUpEventHandler _ChartFXEvents_Event.LButtonUp { add { add_LButtonUp(value); } remove { remove_LButtonUp(value); } }
+		event _ChartFXEvents_RButtonUpEventHandler _ChartFXEvents_Event.RButtonUp { add { add_RButtonUp(value); } remove { remove_RButtonUp(value); } }
+		event _ChartFXEvents_MouseMovingEventHandler _ChartFXEvents_Event.MouseMoving { add { add_MouseMoving(value); } remove { remove_MouseMoving(value); } }
+		event _ChartFXEvents_RButtonDblClkEventHandler _ChartFXEvents_Event.RButtonDblClk { add { add_RButtonDblClk(value); } remove { remove_RButtonDblClk(value); } }
+		event _ChartFXEvents_UserCommandEventHandler _ChartFXEvents_Event.UserCommand { add { add_UserCommand(value); } remove { remove_UserCommand(value); } }
+		event _ChartFXEvents_GetPointLabelEventHandler _ChartFXEvents_Event.GetPointLabel { add { add_GetPointLabel(value); } remove { remove_GetPointLabel(value); } }
+		event _ChartFXEvents_GetAxisLabelEventHandler _ChartFXEvents_Event.GetAxisLabel { add { add_GetAxisLabel(value); } remove { remove_GetAxisLabel(value); } }
+		event _ChartFXEvents_PrePaintMarkerEventHandler _ChartFXEvents_Event.PrePaintMarker { add { add_PrePaintMarker(value); } remove { remove_PrePaintMarker(value); } }
+		event _ChartFXEvents_GetTipEventHandler _ChartFXEvents_Event.GetTip { add { add_GetTip(value); } remove { remove_GetTip(value); } }
 	}
 }
