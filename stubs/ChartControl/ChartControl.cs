@@ -344,6 +344,7 @@ namespace ChartControlStub
 
         public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
         {
+            Act(nameof(FindConnectionPoint));
             if (riid != typeof(_ChartFXEvents).GUID)
                 throw new COMException("No connection point for that interface.", ConnectionPoint.CONNECT_E_NOCONNECTION);
             ppCP = Events;
