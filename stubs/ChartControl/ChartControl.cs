@@ -50,11 +50,18 @@ namespace ChartControlStub
         /// <summary>The control behind a chart object that this factory made.</summary>
         public static ChartControl ControlOf(object chart)
         {
-            IntPtr unknown = Marshal.GetIUnknownForObject(chart);
+            IntPtr unknown = WithUnknown(chart, pointer => pointer);
+            lock (made)
+                return made.Single(control => WithUnknown(control, pointer => pointer) == unknown);
+        }
+
+        /// <summary>Runs use on the object's IUnknown pointer, then releases the reference taken for it.</summary>
+        static T WithUnknown<T>(object o, Func<IntPtr, T> use)
+        {
+            IntPtr unknown = Marshal.GetIUnknownForObject(o);
             try
             {
-                lock (made)
-                    return made.Single(control => Marshal.GetIUnknownForObject(control) == unknown);
+                return use(unknown);
             }
             finally
             {
@@ -67,15 +74,11 @@ namespace ChartControlStub
             ChartControl control = new ChartControl();
             lock (made)
                 made.Add(control);
-            IntPtr unknown = Marshal.GetIUnknownForObject(control);
-            try
-            {
-                return Marshal.QueryInterface(unknown, ref riid, out ppvObject);
-            }
-            finally
-            {
-                Marshal.Release(unknown);
-            }
+            Guid iid = riid;
+            IntPtr result = IntPtr.Zero;
+            int hr = WithUnknown(control, unknown => Marshal.QueryInterface(unknown, ref iid, out result));
+            ppvObject = result;
+            return hr;
         }
 
         public int LockServer(bool fLock)
