@@ -107,6 +107,9 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			// With no subscription the list is null, and there is nothing to remove.
+			if (m_aEventSinkHelpers == null)
+				return;
 			// count is read once before the loop. This works only because the loop breaks right
 			// after RemoveAt, so no index past the shortened list is ever read.
 			int count = m_aEventSinkHelpers.Count;
@@ -178,6 +181,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -237,6 +242,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -294,6 +301,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -351,6 +360,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -408,6 +419,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -465,6 +478,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -522,6 +537,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -579,6 +596,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -636,6 +655,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -693,6 +714,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -750,6 +773,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -807,6 +832,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -864,6 +891,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -921,6 +950,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -978,6 +1009,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1035,6 +1068,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1092,6 +1127,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1149,6 +1186,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1206,6 +1245,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1263,6 +1304,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1320,6 +1363,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1377,6 +1422,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1434,6 +1481,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1491,6 +1540,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1547,6 +1598,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1604,6 +1657,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1662,6 +1717,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1719,6 +1776,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1776,6 +1835,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{
@@ -1832,6 +1893,8 @@ namespace ChartfxLib
 		Monitor.Enter(this);
 		try
 		{
+			if (m_aEventSinkHelpers == null)
+				return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0 ; index < count ; index++)
 			{

@@ -126,7 +126,9 @@ public class JobTests
     [Fact]
     public void Unsubscribe()
     {
+        chart.Events.LButtonDown -= chart.OnClick;
         chart.Events.LButtonDown += chart.OnClick;
+        chart.Events.LButtonDown -= chart.OnClick;
         chart.Events.LButtonDown -= chart.OnClick;
         Assert.Equal(0, chart.Click());
         Assert.Empty(chart.Calls);
