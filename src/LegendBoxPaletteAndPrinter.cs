@@ -14,11 +14,10 @@ namespace ChartfxLib
     using System.Runtime.InteropServices;
     
     /// <summary>
-    /// The value 4160 combines TypeLibTypeFlags.FDual and FDispatchable, so clients can call
-    /// members either through the vtable or late-bound through IDispatch::Invoke with the DispIds
-    /// below.
+    /// The flags FDual and FDispatchable let clients call members either through the vtable or
+    /// late-bound through IDispatch::Invoke with the DispIds below.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8A906AC2-BE4B-11D1-B134-00A0244D2920")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ICfxLegendBox : SfxBar.IBarWndDisp
@@ -381,7 +380,7 @@ namespace ChartfxLib
     /// and the reverse cast fails as well, unless the control object supports both IDs.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A24604BA-C27F-11D1-9C4E-00A0244D2920")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ICfxPalette : SfxBar.IBarWndDisp
     {
@@ -591,7 +590,7 @@ namespace ChartfxLib
     /// The same dual and dispatchable flags as the window interfaces. This interface has no base,
     /// so its first member takes the first slot after the IDispatch methods.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D5688691-E6B0-11D1-89B0-00AA00BD091C")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ICfxPrinter

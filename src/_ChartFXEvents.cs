@@ -8,8 +8,8 @@ namespace ChartfxLib
     /// </summary>
     [ComImport()]
     [Guid("F3743560-454E-11D1-8FD4-00AA00BD091C")]
-    [TypeLibType(((short) (0x1010)))]
-    [InterfaceType(((short) (2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ChartFXEvents
     {   
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -84,7 +84,7 @@ namespace ChartfxLib
         void ReadTemplate();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(12)]
-        [TypeLibFunc(((short)(0x0040)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ChangePattPal(
                         [In] short nIndex, 
                         [In, Out] ref short nRes);
@@ -125,7 +125,7 @@ namespace ChartfxLib
         
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(0x0040)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(16)]
         void GetLegend([In] short nIndex, [In, Out] ref short nRes);
 
