@@ -37,129 +37,129 @@ namespace ChartfxLib
         public _ChartFXEvents_RButtonDownEventHandler m_RButtonDownDelegate= null;
         public _ChartFXEvents_LButtonDblClkEventHandler m_LButtonDblClkDelegate= null;
         public int m_dwCookie= 0;
-        public void GetLegend(short a, ref short b)
+        public void GetLegend(short nIndex, ref short nRes)
         {
-            if (m_GetLegendDelegate != null) { m_GetLegendDelegate(a, ref b); return; }
+            if (m_GetLegendDelegate != null) { m_GetLegendDelegate(nIndex, ref nRes); }
         }
-        public void ChangePattPal(short a, ref short b)
+        public void ChangePattPal(short nIndex, ref short nRes)
         {
-            if (m_ChangePattPalDelegate != null) { m_ChangePattPalDelegate(a, ref b); return; }
+            if (m_ChangePattPalDelegate != null) { m_ChangePattPalDelegate(nIndex, ref nRes); }
         }
-        public void GetTip(short a, short b, int c, ref short d)
+        public void GetTip(short nHit, short nSerie, int nPoint, ref short nRes)
         {
-            if (m_GetTipDelegate != null) { m_GetTipDelegate(a, b, c, ref d); return; }
+            if (m_GetTipDelegate != null) { m_GetTipDelegate(nHit, nSerie, nPoint, ref nRes); }
         }
-        public void PrePaintMarker(short a, int b, ref short c)
+        public void PrePaintMarker(short nSerie, int nPoint, ref short nRes)
         {
-            if (m_PrePaintMarkerDelegate != null) { m_PrePaintMarkerDelegate(a, b, ref c); return; }
+            if (m_PrePaintMarkerDelegate != null) { m_PrePaintMarkerDelegate(nSerie, nPoint, ref nRes); }
         }
-        public void GetAxisLabel(short a, ref short b)
+        public void GetAxisLabel(short nAxis, ref short nRes)
         {
-            if (m_GetAxisLabelDelegate != null) { m_GetAxisLabelDelegate(a, ref b); return; }
+            if (m_GetAxisLabelDelegate != null) { m_GetAxisLabelDelegate(nAxis, ref nRes); }
         }
-        public void GetPointLabel(short a, int b, ref short c)
+        public void GetPointLabel(short nSerie, int nPoint, ref short nRes)
         {
-            if (m_GetPointLabelDelegate != null) { m_GetPointLabelDelegate(a, b, ref c); return; }
+            if (m_GetPointLabelDelegate != null) { m_GetPointLabelDelegate(nSerie, nPoint, ref nRes); }
         }
-        public void UserCommand(int a, int b, ref short c)
+        public void UserCommand(int wParam, int lParam, ref short nRes)
         {
-            if (m_UserCommandDelegate != null) { m_UserCommandDelegate(a, b, ref c); return; }
+            if (m_UserCommandDelegate != null) { m_UserCommandDelegate(wParam, lParam, ref nRes); }
         }
-        public void RButtonDblClk(short a, short b, ref short c)
+        public void RButtonDblClk(short x, short y, ref short nRes)
         {
-            if (m_RButtonDblClkDelegate != null) { m_RButtonDblClkDelegate(a, b, ref c); return; }
+            if (m_RButtonDblClkDelegate != null) { m_RButtonDblClkDelegate(x, y, ref nRes); }
         }
-        public void MouseMoving(short a, short b, ref short c)
+        public void MouseMoving(short x, short y, ref short nRes)
         {
-            if (m_MouseMovingDelegate != null) { m_MouseMovingDelegate(a, b, ref c); return; }
+            if (m_MouseMovingDelegate != null) { m_MouseMovingDelegate(x, y, ref nRes); }
         }
-        public void RButtonUp(short a, short b, ref short c)
+        public void RButtonUp(short x, short y, ref short nRes)
         {
-            if (m_RButtonUpDelegate != null) { m_RButtonUpDelegate(a, b, ref c); return; }
+            if (m_RButtonUpDelegate != null) { m_RButtonUpDelegate(x, y, ref nRes); }
         }
-        public void LButtonUp(short a, short b, ref short c)
+        public void LButtonUp(short x, short y, ref short nRes)
         {
-            if (m_LButtonUpDelegate != null) { m_LButtonUpDelegate(a, b, ref c); return; }
+            if (m_LButtonUpDelegate != null) { m_LButtonUpDelegate(x, y, ref nRes); }
         }
-        public void LButtonDown(short a, short b, ref short c)
+        public void LButtonDown(short x, short y, ref short nRes)
         {
-            if (m_LButtonDownDelegate != null) { m_LButtonDownDelegate(a, b, ref c); return; }
+            if (m_LButtonDownDelegate != null) { m_LButtonDownDelegate(x, y, ref nRes); }
         }
-        public void PaintMarker(short a, short b, int c, short d, int e, ref short f)
+        public void PaintMarker(short x, short y, int lPaint, short nSerie, int nPoint, ref short nRes)
         {
-            if (m_PaintMarkerDelegate != null) { m_PaintMarkerDelegate(a, b, c, d, e, ref f); return; }
+            if (m_PaintMarkerDelegate != null) { m_PaintMarkerDelegate(x, y, lPaint, nSerie, nPoint, ref nRes); }
         }
-        public void PostPaint(short a, short b, int c, ref short d)
+        public void PostPaint(short w, short h, int lPaint, ref short nRes)
         {
-            if (m_PostPaintDelegate != null) { m_PostPaintDelegate(a, b, c, ref d); return; }
+            if (m_PostPaintDelegate != null) { m_PostPaintDelegate(w, h, lPaint, ref nRes); }
         }
-        public void PrePaint(short a, short b, int c, ref short d)
+        public void PrePaint(short w, short h, int lPaint, ref short nRes)
         {
-            if (m_PrePaintDelegate != null) { m_PrePaintDelegate(a, b, c, ref d); return; }
+            if (m_PrePaintDelegate != null) { m_PrePaintDelegate(w, h, lPaint, ref nRes); }
         }
-        public void ShowToolBar(short a, ref short b)
+        public void ShowToolBar(short nType, ref short nRes)
         {
-            if (m_ShowToolBarDelegate != null) { m_ShowToolBarDelegate(a, ref b); return; }
+            if (m_ShowToolBarDelegate != null) { m_ShowToolBarDelegate(nType, ref nRes); }
         }
-        public void InternalCommand(int a, int b, ref short c)
+        public void InternalCommand(int wParam, int lParam, ref short nRes)
         {
-            if (m_InternalCommandDelegate != null) { m_InternalCommandDelegate(a, b, ref c); return; }
+            if (m_InternalCommandDelegate != null) { m_InternalCommandDelegate(wParam, lParam, ref nRes); }
         }
-        public void UserScroll(int a, int b, ref short c)
+        public void UserScroll(int wScrollMsg, int wScrollParam, ref short nRes)
         {
-            if (m_UserScrollDelegate != null) { m_UserScrollDelegate(a, b, ref c); return; }
+            if (m_UserScrollDelegate != null) { m_UserScrollDelegate(wScrollMsg, wScrollParam, ref nRes); }
         }
-        public void ChangeType(short a, ref short b)
+        public void ChangeType(short nType, ref short nRes)
         {
-            if (m_ChangeTypeDelegate != null) { m_ChangeTypeDelegate(a, ref b); return; }
+            if (m_ChangeTypeDelegate != null) { m_ChangeTypeDelegate(nType, ref nRes); }
         }
-        public void Menu(int a, short b, int c, ref short d)
+        public void Menu(int wParam, short nSerie, int nPoint, ref short nRes)
         {
-            if (m_MenuDelegate != null) { m_MenuDelegate(a, b, c, ref d); return; }
+            if (m_MenuDelegate != null) { m_MenuDelegate(wParam, nSerie, nPoint, ref nRes); }
         }
-        public void ChangePattern(short a, short b, ref short c)
+        public void ChangePattern(short nType, short nIndex, ref short nRes)
         {
-            if (m_ChangePatternDelegate != null) { m_ChangePatternDelegate(a, b, ref c); return; }
+            if (m_ChangePatternDelegate != null) { m_ChangePatternDelegate(nType, nIndex, ref nRes); }
         }
         public void ReadTemplate()
         {
-            if (m_ReadTemplateDelegate != null) { m_ReadTemplateDelegate(); return; }
+            if (m_ReadTemplateDelegate != null) { m_ReadTemplateDelegate(); }
         }
-        public void ChangeFont(short a, ref short b)
+        public void ChangeFont(short nIndex, ref short nRes)
         {
-            if (m_ChangeFontDelegate != null) { m_ChangeFontDelegate(a, ref b); return; }
+            if (m_ChangeFontDelegate != null) { m_ChangeFontDelegate(nIndex, ref nRes); }
         }
-        public void ChangePalette(short a, ref short b)
+        public void ChangePalette(short nIndex, ref short nRes)
         {
-            if (m_ChangePaletteDelegate != null) { m_ChangePaletteDelegate(a, ref b); return; }
+            if (m_ChangePaletteDelegate != null) { m_ChangePaletteDelegate(nIndex, ref nRes); }
         }
         public void ReadFile()
         {
-            if (m_ReadFileDelegate != null) { m_ReadFileDelegate(); return; }
+            if (m_ReadFileDelegate != null) { m_ReadFileDelegate(); }
         }
         public void Destroy()
         {
-            if (m_DestroyDelegate != null) { m_DestroyDelegate(); return; }
+            if (m_DestroyDelegate != null) { m_DestroyDelegate(); }
         }
-        public void ChangeColor(short a, short b, ref short c)
+        public void ChangeColor(short nType, short nIndex, ref short nRes)
         {
-            if (m_ChangeColorDelegate != null) { m_ChangeColorDelegate(a, b, ref c); return; }
+            if (m_ChangeColorDelegate != null) { m_ChangeColorDelegate(nType, nIndex, ref nRes); }
         }
-        public void ChangeString(short a, int b, ref short c)
+        public void ChangeString(short nType, int nIndex, ref short nRes)
         {
-            if (m_ChangeStringDelegate != null) { m_ChangeStringDelegate(a, b, ref c); return; }
+            if (m_ChangeStringDelegate != null) { m_ChangeStringDelegate(nType, nIndex, ref nRes); }
         }
-        public void ChangeValue(double a, short b, int c, ref short d)
+        public void ChangeValue(double dValue, short nSerie, int nPoint, ref short nRes)
         {
-            if (m_ChangeValueDelegate != null) { m_ChangeValueDelegate(a, b, c, ref d); return; }
+            if (m_ChangeValueDelegate != null) { m_ChangeValueDelegate(dValue, nSerie, nPoint, ref nRes); }
         }
-        public void RButtonDown(short a, short b, short c, int d, ref short e)
+        public void RButtonDown(short x, short y, short nSerie, int nPoint, ref short nRes)
         {
-            if (m_RButtonDownDelegate != null) { m_RButtonDownDelegate(a, b, c, d, ref e); return; }
+            if (m_RButtonDownDelegate != null) { m_RButtonDownDelegate(x, y, nSerie, nPoint, ref nRes); }
         }
-        public void LButtonDblClk(short a, short b, short c, int d, ref short e)
+        public void LButtonDblClk(short x, short y, short nSerie, int nPoint, ref short nRes)
         {
-            if (m_LButtonDblClkDelegate != null) { m_LButtonDblClkDelegate(a, b, c, d, ref e); return; }
+            if (m_LButtonDblClkDelegate != null) { m_LButtonDblClkDelegate(x, y, nSerie, nPoint, ref nRes); }
         }
         internal _ChartFXEvents_SinkHelper()
         {
