@@ -48,12 +48,12 @@ namespace ChartfxLib
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint tmpConnectionPoint = null;
+			UCOMIConnectionPoint tmpConnectionPoint;
 			// The IID of the outgoing event interface whose connection point is requested from the
 			// container. Under COM rules, Advise accepts only sinks that implement that interface.
-			Guid tmpIID = new Guid(unchecked((int)0xf3743560), (short)0x454e, (short)0x11d1, (byte)0x8f, (byte)0xd4, (byte)0x0, (byte)0xaa, (byte)0x0, (byte)0xbd, (byte)0x9, (byte)0x1c);
+			Guid tmpIID = new Guid(unchecked((int)0xf3743560), 0x454e, 0x11d1, 0x8f, 0xd4, 0x0, 0xaa, 0x0, 0xbd, 0x9, 0x1c);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 
 			// A fresh list is made each time Init runs, and only after the connection point was
 			// found, so a failed lookup leaves no list behind.
@@ -79,11 +79,9 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
 			// Advise registers the sink with the COM source and returns the cookie for this one
 			// connection. The cookie is kept so remove can later Unadvise exactly this sink.
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			// Only the GetLegend field is set here. Which event a helper serves is decided solely
 			// by which field is assigned, which is why remove checks for null before comparing.
 			tmpSinkHelper.m_GetLegendDelegate = handler;
@@ -93,7 +91,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -141,7 +139,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -159,15 +157,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangePattPalDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -204,7 +200,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -221,15 +217,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_GetTipDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -263,7 +257,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -280,15 +274,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_PrePaintMarkerDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -322,7 +314,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -339,15 +331,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_GetAxisLabelDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -381,7 +371,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -398,15 +388,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_GetPointLabelDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -440,7 +428,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -457,15 +445,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_UserCommandDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -499,7 +485,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -516,15 +502,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_RButtonDblClkDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -558,7 +542,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -575,15 +559,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_MouseMovingDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -617,7 +599,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -634,15 +616,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_RButtonUpDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -676,7 +656,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -693,15 +673,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_LButtonUpDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -735,7 +713,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -752,15 +730,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_LButtonDownDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -794,7 +770,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -811,15 +787,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_PaintMarkerDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -853,7 +827,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -870,15 +844,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_PostPaintDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -912,7 +884,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -929,15 +901,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_PrePaintDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -971,7 +941,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -988,15 +958,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ShowToolBarDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1030,7 +998,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1047,15 +1015,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_InternalCommandDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1089,7 +1055,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1106,15 +1072,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_UserScrollDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1148,7 +1112,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1165,15 +1129,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangeTypeDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1207,7 +1169,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1224,15 +1186,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_MenuDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1266,7 +1226,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1283,15 +1243,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangePatternDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1325,7 +1283,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1342,15 +1300,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ReadTemplateDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1384,7 +1340,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1401,15 +1357,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangeFontDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1443,7 +1397,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1460,15 +1414,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangePaletteDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1502,7 +1454,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1519,15 +1471,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ReadFileDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1561,7 +1511,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1577,15 +1527,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_DestroyDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1619,7 +1567,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1636,15 +1584,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangeColorDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1678,7 +1624,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1696,15 +1642,13 @@ namespace ChartfxLib
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
 			// The cookie comes back through Advise's out parameter; the initial 0 is always
 			// replaced when Advise returns normally.
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangeStringDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1738,7 +1682,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1755,15 +1699,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_ChangeValueDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1797,7 +1739,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1814,15 +1756,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_RButtonDownDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1856,7 +1796,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1872,15 +1812,13 @@ namespace ChartfxLib
 				Init();
 
 			_ChartFXEvents_SinkHelper tmpSinkHelper = new _ChartFXEvents_SinkHelper();
-			int tmpCookie = 0;
-			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-			tmpSinkHelper.m_dwCookie = tmpCookie;
+			m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 			tmpSinkHelper.m_LButtonDblClkDelegate = handler;
 			m_aEventSinkHelpers.Add(tmpSinkHelper);
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1914,7 +1852,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
@@ -1957,7 +1895,7 @@ namespace ChartfxLib
 		}
 		finally
 		{
-			System.Threading.Monitor.Exit(this);
+			Monitor.Exit(this);
 		}
 		}
 
