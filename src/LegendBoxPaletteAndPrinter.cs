@@ -10,7 +10,6 @@
  */
 namespace ChartfxLib
 {
-    using System;
     using System.Runtime.InteropServices;
     
     /// <summary>
