@@ -2,8 +2,8 @@ using System;
 using ChartfxLib;
 using Xunit;
 
-/// <summary>One test a job, through ChartFXClass and the provider as a caller joins them.</summary>
-public class JobTests
+/// <summary>What a caller does with the chart, one use a test, through ChartFXClass and the provider as a caller joins them.</summary>
+public class ChartUseTests
 {
     readonly Chart chart = new Chart();
 
